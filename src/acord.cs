@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Loads build index 3; ForceddddddReset also listens for "ResetObject".
+/// Loads build index 3; ForceReset also listens for "ResetObject".
 /// </summary>
 [RequireComponent (typeof (GUITexture))]
 public class acord : MonoBehaviour 

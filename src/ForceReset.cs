@@ -4,7 +4,7 @@ using UnityEngine;
 /// Loads by scene name, so renaming that scene stops this working.
 /// </summary>
 [RequireComponent (typeof (GUITexture))]
-public class ForceddddddReset : MonoBehaviour 
+public class ForceReset : MonoBehaviour 
 {
 	
 	// Update is called once per frame
